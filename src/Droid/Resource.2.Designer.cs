@@ -3,7 +3,6 @@
 namespace ForteMultiplataform.Droid {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.1.0.11")]
     public partial class Resource {
         
         public partial class Style {

@@ -1,0 +1,6 @@
+namespace ForteMultiplataform
+{
+    public interface ScoreUI
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ForteMultiplataform.environmentModels
+{
+    public class Format
+    {
+    }
+}
