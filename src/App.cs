@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace ForteMultiplataform
+{
+    public class App : Application
+    {
+        public App()
+        {
+            MainPage = new ScoreScreen();
+        }
+    }
+}
